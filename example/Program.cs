@@ -37,9 +37,6 @@ while (!quit && (line = Console.ReadLine ()) != null) {
 	case "wait":
 		for (float end = time + float.Parse (words[1]); time < end && !quit;) Frame ();
 		break;
-	default:
-		Console.WriteLine ("Unknown command: " + line);
-		break;
 	}
 	Console.WriteLine ($"scene {loadedLevel} {loadedLevelName}, sleep timeout {Screen.sleepTimeout}\npublisher {publisherId}, banner {bannerUnitId} {bannerPlacement} {(bannerShown ? "shown" : "hidden")}\ninterstitials shown: {string.Join (" ", shown)}");
 	foreach (var o in objects) Console.WriteLine ($"{o.name} at {o.transform.position}, {o.GetComponent<Renderer> ().material.color}, sound played {o.GetComponent<AudioSource> ().plays}");

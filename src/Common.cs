@@ -15,7 +15,7 @@ public class Common : MonoBehaviour {
 			if (Input.GetKeyDown (KeyCode.Escape))
 		{
 				// Back key goes to the previous build index; Shop and List go to MainMenu instead.
-				if (Application.loadedLevel > 0 && Application.loadedLevelName != "Shop"  ) {
+				if (Application.loadedLevel > 0 && Application.loadedLevelName != "Shop" && Application.loadedLevelName != "List"  ) {
 						Application.LoadLevel (Application.loadedLevel - 1);
 				}
 

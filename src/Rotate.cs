@@ -6,7 +6,7 @@ public class Rotate : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 		if (target != null)
-						transform.RotateAround (target.position, Vector3.down, speed);
+						transform.RotateAround (target.position, Vector3.down, speed * Time.deltaTime);
 	}
 
 }

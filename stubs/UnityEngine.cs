@@ -30,6 +30,10 @@ public static class SleepTimeout {
 	public const int NeverSleep = -1;
 }
 
+public static class Time {
+	public static float deltaTime = 0.125f;
+}
+
 public static class Screen {
 	public static int sleepTimeout;
 }
@@ -136,7 +140,7 @@ public static class Application {
 		pressed?.SendMessage (message);
 		objects.ForEach (o => o.SendMessage ("Update"));
 		coroutines.RemoveAll (r => !(r.Current is WaitForSeconds w && w.until > time) && !r.MoveNext ());
-		time += 0.125f;
+		time += Time.deltaTime;
 		if (pending >= 0) Load (pending);
 	}
 }

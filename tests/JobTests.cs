@@ -56,7 +56,7 @@ public class JobTests {
 	[Fact]
 	public void RotateTurnsAboutItsTargetOnly () {
 		var state = Run ("add t", "add p Rotate", "add q Rotate", "place t 1 0 0", "place p 2 0 0", "place q 2 0 0", "target p t", "frames 1")[^1];
-		Assert.Matches ("p at <0.826\\d*, 0, 0.984", state);
+		Assert.Matches ("p at <1.976\\d*, 0, 0.216", state);
 		Assert.Contains ("q at <2, 0, 0>", state);
 	}
 
