@@ -15,9 +15,7 @@ public class AdMobScript : MonoBehaviour {
 	void Update () {
 
 	// Checked every frame, so an interstitial shows as soon as one finishes loading.
-	bool interReady = AdMobAndroid.isInterstitalReady();
-		
-		if( interReady) {
+		if( AdMobAndroid.isInterstitalReady()) {
 		AdMobAndroid.displayInterstital();
 		}
 

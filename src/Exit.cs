@@ -12,9 +12,7 @@ public class Exit : MonoBehaviour {
 
 						{
 								AdMobAndroid.requestInterstital ("YOUR_INTERSTITIAL_AD_UNIT_ID");
-								bool interReady = AdMobAndroid.isInterstitalReady ();
-						
-								if (interReady) {
+								if (AdMobAndroid.isInterstitalReady ()) {
 										AdMobAndroid.displayInterstital ();
 								}
 

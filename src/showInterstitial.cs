@@ -12,9 +12,7 @@ public class showInterstitial : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 		
-		bool interReady = AdMobAndroid.isInterstitalReady();
-		
-		if( interReady) {
+		if( AdMobAndroid.isInterstitalReady()) {
 			AdMobAndroid.displayInterstital();
 		}
 	}
